@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class Movement : MonoBehaviour {
+    [SerializeField] private float moveSpeed = 10f;
+
+    // Start is called before the first frame update
+    void Start() {
+        
+    }
+
+    // Update is called once per frame
+    void Update() {
+        // Multiplying by -1 reverses the controls, so pressing right moves left. Scaling by
+        // deltaTime keeps speed frame-rate independent.
+        float moveX = Input.GetAxis("Horizontal") * Time.deltaTime * moveSpeed * -1f;
+        float moveZ = Input.GetAxis("Vertical") * Time.deltaTime * moveSpeed * -1f;
+
+        // Translate moves in local space, so rotating the object changes which way input moves it.
+        transform.Translate(moveX, 0, moveZ);
+    }
+
+    void ExampleMethot()
+    {
+        Debug.Log("Welcome to the game");
+        Debug.Log("Move your charachter with WASD");
+        Debug.Log("Dont hit the walls");
+    }
+}
