@@ -10,10 +10,9 @@ public class Movement : MonoBehaviour {
 
     // Update is called once per frame
     void Update() {
-        // Multiplying by -1 reverses the controls, so pressing right moves left. Scaling by
-        // deltaTime keeps speed frame-rate independent.
-        float moveX = Input.GetAxis("Horizontal") * Time.deltaTime * moveSpeed * -1f;
-        float moveZ = Input.GetAxis("Vertical") * Time.deltaTime * moveSpeed * -1f;
+        // Scaling by deltaTime keeps speed frame-rate independent.
+        float moveX = Input.GetAxis("Horizontal") * Time.deltaTime * moveSpeed;
+        float moveZ = Input.GetAxis("Vertical") * Time.deltaTime * moveSpeed;
 
         // Translate moves in local space, so rotating the object changes which way input moves it.
         transform.Translate(moveX, 0, moveZ);
