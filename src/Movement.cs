@@ -5,7 +5,7 @@ public class Movement : MonoBehaviour {
 
     // Start is called before the first frame update
     void Start() {
-        
+        ExampleMethot();
     }
 
     // Update is called once per frame
