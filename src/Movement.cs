@@ -5,7 +5,7 @@ public class Movement : MonoBehaviour {
 
     // Start is called before the first frame update
     void Start() {
-        ExampleMethot();
+        ShowWelcome();
     }
 
     // Update is called once per frame
@@ -18,7 +18,7 @@ public class Movement : MonoBehaviour {
         transform.Translate(moveX, 0, moveZ);
     }
 
-    void ExampleMethot()
+    void ShowWelcome()
     {
         Debug.Log("Welcome to the game");
         Debug.Log("Move your charachter with WASD");
