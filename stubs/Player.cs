@@ -20,5 +20,5 @@ while (Console.ReadLine() is string keys) {
     Input.keys = keys;
     Call("Update");
     Console.WriteLine($"position {movement.transform.position}, eyes {eyes.color.rgb.ToString("F2")}");
-    Time.time += 0.1f;
+    Time.time += Time.deltaTime;
 }
